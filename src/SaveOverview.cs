@@ -46,7 +46,9 @@ namespace PWTEditor
         /// nothing. Bindings made then never reach the list.
         /// </summary>
         private Tournament CurrentTournament { get { return TournamentSelected ? tournaments[TournamentIndex] : new Tournament(); }
-            set { if (TournamentSelected) tournaments[TournamentIndex] = value; } }
+            set { if (TournamentSelected) { int index = TournamentIndex; tournaments[index] = value;
+                // Mono's ListBox shows a replaced item only after a reset, which clears the selection.
+                tournaments.ResetBindings(); tournamentListBox.SelectedIndex = index; } } }
         private TournamentBlock CurrentTournamentBlock { get { return TournamentSelected ? tournamentBlocks[TournamentIndex] : null; }
             set { if (TournamentSelected) tournamentBlocks[TournamentIndex] = value; } }
 
@@ -67,6 +69,9 @@ namespace PWTEditor
             // gives 33 and 46.
             descriptionTextBox.Height = 7 + descriptionTextBox.Font.Height * 2;
             rulesTextBox.Height = 7 + rulesTextBox.Font.Height * 3;
+            // Mono sizes an auto-sized NumericUpDown to its buttons alone, which hides the number.
+            foreach (NumericUpDown numericUpDown in new[] { levelNumericUpDown, partyLevelNumericUpDown, minimumPokemonNumericUpDown, maximumPokemonNumericUpDown })
+                numericUpDown.AutoSize = false;
         }
 
         /// <summary>
@@ -557,6 +562,10 @@ namespace PWTEditor
 #region Binding
         private void BindTournament(object sender, EventArgs e)
         {
+            // Mono keeps a cleared binding hooked to its control, where validation would still write the
+            // control's value into the tournament it was bound to, so the old bindings are switched off.
+            SwitchOffBindings(dataTabControl);
+
             // Data bindings
             nameTextBox.DataBindings.Clear();
             nameTextBox.DataBindings.Add("Text", CurrentTournament, "TournamentName");
@@ -578,6 +587,8 @@ namespace PWTEditor
             minimumPokemonNumericUpDown.DataBindings.Add("Value", CurrentTournament, "MinimumPokemon");
             maximumPokemonNumericUpDown.DataBindings.Clear();
             maximumPokemonNumericUpDown.DataBindings.Add("Value", CurrentTournament, "MaximumPokemon");
+            CurrentTournament.PropertyChanged -= ReadPokemonCount;
+            CurrentTournament.PropertyChanged += ReadPokemonCount;
 
             duplicatePokemonCheckBox.DataBindings.Clear();
             duplicatePokemonCheckBox.DataBindings.Add("Checked", CurrentTournament, "DuplicatePokemon");
@@ -601,6 +612,27 @@ namespace PWTEditor
                 tournamentToolStripMenuItem.Enabled = true;
             }
             else TournamentEnable(true);
+        }
+
+        private void SwitchOffBindings(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                    binding.ControlUpdateMode = ControlUpdateMode.Never;
+                }
+                SwitchOffBindings(control);
+            }
+        }
+
+        private void ReadPokemonCount(object sender, PropertyChangedEventArgs e)
+        {
+            // Mono's bindings miss PropertyChanged, by which the minimum and maximum Pokémon move each other.
+            if (sender != CurrentTournament) return;
+            if (e.PropertyName == "MinimumPokemon") minimumPokemonNumericUpDown.DataBindings[0].ReadValue();
+            if (e.PropertyName == "MaximumPokemon") maximumPokemonNumericUpDown.DataBindings[0].ReadValue();
         }
 
         private void EnterPressUpdate(object sender, KeyEventArgs e)
