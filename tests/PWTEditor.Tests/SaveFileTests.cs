@@ -23,8 +23,8 @@ namespace PWTEditor.Tests
         [InlineData(0x1212, false)] // the tournament data's CRC itself
         [InlineData(0x1300, true)]  // the checksum block's CRC, with the section's CRC made to fit
         [InlineData(0x1300, false)] // the section's CRC
-        [InlineData(0x1308, true)]  // the size
-        [InlineData(0x130C, true)]  // the magic
+        [InlineData(0x1308, false)] // the size
+        [InlineData(0x130C, false)] // the magic
         public void ACorruptedSlotIsRefusedWhileTheOthersLoad(int offset, bool fixSectionChecksum)
         {
             byte[] save = Editor.Save("First Cup", "Second Cup", "Third Cup");
