@@ -40,7 +40,6 @@ namespace PWTEditor.SaveFile.Tournaments
 		/// </summary>
 		public override MemoryStream ToData()
 		{
-			this.TournamentChecksumBlock.TournamentData.FixChecksum();
 			this.TournamentChecksumBlock.TournamentData = this.TournamentChecksumBlock.TournamentData;
 			this.TournamentChecksumBlock = this.TournamentChecksumBlock;
 			

@@ -49,7 +49,8 @@ namespace PWTEditor.SaveFile.Tournaments
 		}
 		
 		/// <summary>
-		/// Gets the tournament data, or sets it over the start of the block and keeps the padding.
+		/// Gets the tournament data, or sets it, with its checksum made current, over the start of the block
+		/// and keeps the padding.
 		/// </summary>
 		public TournamentData TournamentData
 		{
@@ -57,6 +58,7 @@ namespace PWTEditor.SaveFile.Tournaments
 			set
 			{
 				this.tournamentData = value;
+				value.FixChecksum();
 				
 				byte[] data = this.Data ?? new byte[blockSize - footerSize];
 				value.ToData().ToArray().CopyTo(data, 0);
