@@ -193,22 +193,24 @@ namespace PWTEditor
 
         private void openSavDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            saveSavDialog.FileName = openSavDialog.FileName;
-            Text = formTitle + " - " + Path.GetFileName(openSavDialog.FileName);
+            byte[] trySaveFile = null;
             // 524,288 bytes is 512 KiB.
-            if (!LoadFile(openSavDialog.FileName, "save file", ref saveFile, 524288))
+            if (!LoadFile(openSavDialog.FileName, "save file", ref trySaveFile, 524288))
             {
                 e.Cancel = true;
                 return;
             }
 
-            MemoryStream saveStream = new MemoryStream(saveFile);
+            MemoryStream saveStream = new MemoryStream(trySaveFile);
             NoSizeBlock tryChecksumListBlock = LoadChecksumListBlock(saveStream);
             if (tryChecksumListBlock == null) { e.Cancel = true; return; }
             GenericBlock tryIndexBlock = LoadIndexBlock(saveStream);
             if (tryIndexBlock == null) { e.Cancel = true; return; }
-            // The fields change only after both blocks load, so a failed load keeps the earlier
-            // blocks.
+            // The fields, file name and title change only after both blocks load, so a failed load
+            // keeps the earlier save.
+            saveSavDialog.FileName = openSavDialog.FileName;
+            Text = formTitle + " - " + Path.GetFileName(openSavDialog.FileName);
+            saveFile = trySaveFile;
             checksumListBlock = tryChecksumListBlock;
             indexBlock = tryIndexBlock;
             LoadTournaments(saveStream);
@@ -279,7 +281,7 @@ namespace PWTEditor
             }
 
             // Raw data holds only the tournament. An existing block for the slot is kept and
-            // receives this tournament on the next save.
+            // takes this tournament at once, so an export before the next save holds it.
             CurrentTournament = new Tournament(dataFile);
             if (CurrentTournamentBlock == null) { // Generate a new block if we don't already have one
                 TournamentData data = new TournamentData(CurrentTournament);
@@ -288,6 +290,8 @@ namespace PWTEditor
                 // A new block starts with save count 1, which is written to the index on save.
                 CurrentTournamentBlock.SaveCount = 1;
             }
+            else
+                CurrentTournamentBlock.TournamentChecksumBlock.TournamentData.Tournament = CurrentTournament;
         }
 
         private void saveDataDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
@@ -367,7 +371,7 @@ namespace PWTEditor
                 {
                     file = new byte[size];
                     using (FileStream stream = new FileStream(path, FileMode.Open))
-                        stream.Read(file, 0, size);
+                        new BinaryReader(stream).ReadBytes(size).CopyTo(file, 0);
                     success = true;
                 }
                 catch { success = false; }

@@ -89,9 +89,9 @@ namespace PWTEditor.SaveFile
 				throw new ArgumentOutOfRangeException("dataSize", blockSize, "Not enough bytes to read block (required: at least "+footerSize+" bytes).");
 			
 			this.data = new byte[dataSize];
-			// Read does not promise to fill the buffer; the length check above only guarantees
-			// that enough bytes exist.
-			input.Read(this.data, 0, dataSize);
+			// Read does not promise to fill the buffer, so ReadBytes repeats it until dataSize bytes
+			// are read; the length check above guarantees that enough bytes exist.
+			new BinaryReader(input).ReadBytes(dataSize).CopyTo(this.data, 0);
 			
 			this.LoadFooter(input);
 		}

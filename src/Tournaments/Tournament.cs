@@ -98,7 +98,7 @@ namespace PWTEditor.Tournaments
 
         public Tournament Clone()
         {
-            return new Tournament(this.Data);
+            return new Tournament((byte[])this.Data.Clone()) { IsEmpty = this.IsEmpty };
         }
 
         #endregion Functions

@@ -131,6 +131,11 @@ namespace PWTEditor.Tests
                 Assert.True(editor.Pick("saveSavDialog", "out.sav"));
                 Assert.Equal(1u, BitConverter.ToUInt32(editor.Read("out.sav"), 0x19400 + 0xA4));
                 Assert.Equal("Raw Cup", new TournamentBlock(new MemoryStream(editor.Read("out.sav"), 0x7B400, 0x1314)).TournamentChecksumBlock.TournamentData.Tournament.TournamentName);
+                // A slot that has a block exports the raw tournament at once.
+                editor.Select(0);
+                Assert.True(editor.Pick("openDataDialog", "raw.pwd"));
+                Assert.True(editor.Pick("savePWTDialog", "out.pwt"));
+                Assert.Equal("Raw Cup", new TournamentBlock(new MemoryStream(editor.Read("out.pwt"))).TournamentChecksumBlock.TournamentData.Tournament.TournamentName);
             }
         }
 
