@@ -16,36 +16,8 @@ namespace PWTEditor.Tournaments
 
         #region Member
 
-        private PropertyChangedEventHandler PropertyChangedEvent;
+        public event PropertyChangedEventHandler PropertyChanged;
         private byte[] data;
-
-        public event PropertyChangedEventHandler PropertyChanged
-        {
-            // Delegates are immutable, so this builds a new one and swaps it in only if the field
-            // is unchanged. If another thread changed it meanwhile, the loop retries.
-            add
-            {
-                PropertyChangedEventHandler _event = this.PropertyChangedEvent;
-                PropertyChangedEventHandler _oldevent;
-                do
-                {
-                    _oldevent = _event;
-                    PropertyChangedEventHandler _newevent = (PropertyChangedEventHandler)Delegate.Combine(_oldevent, value);
-                    _event = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, _newevent, _oldevent);
-                } while (_event != _oldevent);
-            }
-            remove
-            {
-                PropertyChangedEventHandler _event = this.PropertyChangedEvent;
-                PropertyChangedEventHandler _oldevent;
-                do
-                {
-                    _oldevent = _event;
-                    PropertyChangedEventHandler _newevent = (PropertyChangedEventHandler)Delegate.Remove(_oldevent, value);
-                    _event = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, _newevent, _oldevent);
-                } while (_event != _oldevent);
-            }
-        }
 
         public byte[] Data
         {
@@ -53,7 +25,7 @@ namespace PWTEditor.Tournaments
             {
                 if (data != null)
                     return data;
-                return new byte[1210];
+                return new byte[0x1210];
             }
             set
             {
@@ -67,7 +39,7 @@ namespace PWTEditor.Tournaments
 
         #region Constructor
 
-        public Tournament(SaveFile.Tournaments.TournamentData tournamentData)
+        public Tournament(TournamentData tournamentData)
             : this(tournamentData.Data)
         { }
 
@@ -178,7 +150,7 @@ namespace PWTEditor.Tournaments
         const int OFFSET_ENABLE_MONOTYPE = 0x271;
         const int OFFSET_BANNED_POKEMON = 0x1D0;
         const int OFFSET_BANNED_ITEMS = 0x222;
-        const int OFFSET_BANNED_MOVE_AGAIN = 0x272;
+        const int OFFSET_BANNED_MOVE = 0x272;
         const int OFFSET_MIN_POKEMON = 0x1C8;
         const int OFFSET_MAX_POKEMON = 0x1C9;
 
@@ -210,8 +182,8 @@ namespace PWTEditor.Tournaments
             set
             {
                 this.SetString(value, OFFSET_NAME, LENGTH_NAME);
-                if (PropertyChangedEvent != null)
-                    PropertyChangedEvent(this, new PropertyChangedEventArgs("TournamentName"));
+                if (PropertyChanged != null)
+                    PropertyChanged(this, new PropertyChangedEventArgs("TournamentName"));
                 IsEmpty = false;
             }
         }
@@ -287,8 +259,8 @@ namespace PWTEditor.Tournaments
             {
                 int result = this.Data[OFFSET_ALLOWED_LEVEL];
                 if (result <= 100)
-                    return (decimal)result;
-                return (decimal)100;
+                    return result;
+                return 100;
             }
             set
             {
@@ -309,8 +281,8 @@ namespace PWTEditor.Tournaments
                 // A stored 0 reads as 600. Writing more than 600 stores 0, which also reads back
                 // as 600.
                 if (result > 0 && result <= 600)
-                    return (decimal)result;
-                return (decimal)600;
+                    return result;
+                return 600;
             }
             set
             {
@@ -329,10 +301,10 @@ namespace PWTEditor.Tournaments
             {
                 int min = this.Data[OFFSET_MIN_POKEMON];
                 if (min == 0)
-                    return (decimal)1;
+                    return 1;
                 else if (min <= 6)
-                    return (decimal)min;
-                return (decimal)6;
+                    return min;
+                return 6;
             }
             set
             {
@@ -348,8 +320,8 @@ namespace PWTEditor.Tournaments
                 if (min > max)
                 {
                     this.Data[OFFSET_MAX_POKEMON] = (byte)min;
-                    if (PropertyChangedEvent != null)
-                        PropertyChangedEvent(this, new PropertyChangedEventArgs("MaximumPokemon"));
+                    if (PropertyChanged != null)
+                        PropertyChanged(this, new PropertyChangedEventArgs("MaximumPokemon"));
                 }
 
                 IsEmpty = false;
@@ -366,17 +338,17 @@ namespace PWTEditor.Tournaments
                 // A stored 0 reads as 1 and anything above 6 reads as 6. If the stored maximum is
                 // below the minimum, the minimum is shown.
                 if (max == 0)
-                    return (decimal)1;
+                    return 1;
                 else if (max <= 6)
                 {
                     if (max >= min)
                     {
-                        return (decimal)max;
+                        return max;
                     }
                     else
-                        return (decimal)min;
+                        return min;
                 }
-                return (decimal)6;
+                return 6;
             }
             set
             {
@@ -392,8 +364,8 @@ namespace PWTEditor.Tournaments
                 if (max < min)
                 {
                     this.Data[OFFSET_MIN_POKEMON] = (byte)max;
-                    if (PropertyChangedEvent != null)
-                        PropertyChangedEvent(this, new PropertyChangedEventArgs("MinimumPokemon"));
+                    if (PropertyChanged != null)
+                        PropertyChanged(this, new PropertyChangedEventArgs("MinimumPokemon"));
                 }
 
                 IsEmpty = false;
@@ -492,7 +464,7 @@ namespace PWTEditor.Tournaments
         {
             get
             {
-                int b = BitConverter.ToUInt16(Data, OFFSET_BANNED_MOVE_AGAIN);
+                int b = BitConverter.ToUInt16(Data, OFFSET_BANNED_MOVE);
                 // Valid values are 0 to 0x22F (559); anything else reads and writes as 0.
                 if (b <= 0x22F)
                     return b;
@@ -501,9 +473,9 @@ namespace PWTEditor.Tournaments
             set
             {
                 if (value >= 0 && value <= 0x22F)
-                    this.SetUInt16(value, OFFSET_BANNED_MOVE_AGAIN);
+                    this.SetUInt16(value, OFFSET_BANNED_MOVE);
                 else
-                    this.SetUInt16(0, OFFSET_BANNED_MOVE_AGAIN);
+                    this.SetUInt16(0, OFFSET_BANNED_MOVE);
                 IsEmpty = false;
             }
         }
