@@ -63,7 +63,7 @@ namespace PWTEditor
             this.minimumPokemonLabel = new System.Windows.Forms.Label();
             this.optionsTableLayoutPanel = new System.Windows.Forms.TableLayoutPanel();
             this.monotypeComboBox = new System.Windows.Forms.ComboBox();
-            this.monotypePanel = new System.Windows.Forms.Label();
+            this.monotypeLabel = new System.Windows.Forms.Label();
             this.worldTournamentCheckBox = new System.Windows.Forms.CheckBox();
             this.duplicatePokemonCheckBox = new System.Windows.Forms.CheckBox();
             this.duplicateItemsCheckBox = new System.Windows.Forms.CheckBox();
@@ -657,7 +657,7 @@ namespace PWTEditor
             this.optionsTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.optionsTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.optionsTableLayoutPanel.Controls.Add(this.monotypeComboBox, 1, 1);
-            this.optionsTableLayoutPanel.Controls.Add(this.monotypePanel, 1, 0);
+            this.optionsTableLayoutPanel.Controls.Add(this.monotypeLabel, 1, 0);
             this.optionsTableLayoutPanel.Controls.Add(this.worldTournamentCheckBox, 0, 2);
             this.optionsTableLayoutPanel.Controls.Add(this.duplicatePokemonCheckBox, 0, 0);
             this.optionsTableLayoutPanel.Controls.Add(this.duplicateItemsCheckBox, 0, 1);
@@ -687,18 +687,18 @@ namespace PWTEditor
             this.monotypeComboBox.TabIndex = 12;
             this.monotypeComboBox.SelectedIndexChanged += new System.EventHandler(this.UpdateValue);
             // 
-            // monotypePanel
+            // monotypeLabel
             // 
-            this.monotypePanel.AutoSize = true;
-            this.monotypePanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.monotypePanel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.monotypePanel.Location = new System.Drawing.Point(140, 0);
-            this.monotypePanel.Margin = new System.Windows.Forms.Padding(0);
-            this.monotypePanel.Name = "monotypePanel";
-            this.monotypePanel.Size = new System.Drawing.Size(140, 17);
-            this.monotypePanel.TabIndex = 11;
-            this.monotypePanel.Text = "Allowed type(s):";
-            this.monotypePanel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.monotypeLabel.AutoSize = true;
+            this.monotypeLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.monotypeLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.monotypeLabel.Location = new System.Drawing.Point(140, 0);
+            this.monotypeLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.monotypeLabel.Name = "monotypeLabel";
+            this.monotypeLabel.Size = new System.Drawing.Size(140, 17);
+            this.monotypeLabel.TabIndex = 11;
+            this.monotypeLabel.Text = "Allowed type(s):";
+            this.monotypeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // worldTournamentCheckBox
             // 
@@ -1077,7 +1077,7 @@ namespace PWTEditor
         private System.Windows.Forms.TableLayoutPanel banlistsTableLayoutPanel;
         private System.Windows.Forms.Panel tournamentSettingsPanel;
         private System.Windows.Forms.ComboBox monotypeComboBox;
-        private System.Windows.Forms.Label monotypePanel;
+        private System.Windows.Forms.Label monotypeLabel;
         private System.Windows.Forms.GroupBox bannedMoveGroupBox;
         private System.Windows.Forms.GroupBox bannedItemsGroupBox;
         private System.Windows.Forms.GroupBox bannedPokemonGroupBox;

@@ -80,23 +80,23 @@ namespace PWTEditor
         /// Otherwise it returns null, and list order equals source order. Duplicate names all map
         /// to the first match, since IndexOf finds the first.
         /// </summary>
-        private int[] LoadNamesSorted(CheckedListBox comboBox, string[] names, int start, int count, bool sort)
+        private int[] LoadNamesSorted(CheckedListBox checkedListBox, string[] names, int start, int count, bool sort)
         {
-            string[] comboBoxNames = new string[count];
-            Array.Copy(names, start, comboBoxNames, 0, count);
-            List<string> nameList = new List<string>(comboBoxNames);
-            List<string> sortedNameList = new List<string>(comboBoxNames);
+            string[] checkedListBoxNames = new string[count];
+            Array.Copy(names, start, checkedListBoxNames, 0, count);
+            List<string> nameList = new List<string>(checkedListBoxNames);
+            List<string> sortedNameList = new List<string>(checkedListBoxNames);
 
             int[] sortedIndexTable = null;
             if (sort)
             {
                 sortedNameList.Sort(SortNames);
                 sortedIndexTable = new int[count];
-                for (int i = 0; i < comboBoxNames.Length; i++)
+                for (int i = 0; i < checkedListBoxNames.Length; i++)
                     sortedIndexTable[i] = nameList.IndexOf(sortedNameList[i]);
             }
 
-            comboBox.Items.AddRange(sortedNameList.ToArray());
+            checkedListBox.Items.AddRange(sortedNameList.ToArray());
             return sortedIndexTable;
         }
 
@@ -238,21 +238,19 @@ namespace PWTEditor
 
             byte[] pwtFile = null;
             // A tournament file is read as 4884 bytes and raw data as 4624.
-            if (!LoadFile(openPWTDialog.FileName, "tournament", ref pwtFile, 4884))
+            if (!LoadFile(openPWTDialog.FileName, "tournament", ref pwtFile, TournamentBlock.blockSize))
             {
                 e.Cancel = true;
                 return;
             }
 
             MemoryStream tournamentStream = new MemoryStream(pwtFile);
-            Tournament tournament = null;
             try
             {
                 // The tournament and its block are replaced only after parsing succeeds; on
                 // failure the slot is left unchanged.
                 TournamentBlock tournamentBlock =  new TournamentBlock(tournamentStream);
-                tournament = tournamentBlock.TournamentChecksumBlock.TournamentData.Tournament;
-                CurrentTournament = tournament;
+                CurrentTournament = tournamentBlock.TournamentChecksumBlock.TournamentData.Tournament;
                 CurrentTournamentBlock = tournamentBlock;
             } catch {
                 MessageBox.Show("The tournament could not be imported!" + '\n' + "It may be corrupted.", "Error");
@@ -517,7 +515,7 @@ namespace PWTEditor
         /// </summary>
         private void WriteTournaments(Stream saveStream)
         {
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < tournamentCount; i++)
             {
                 if (tournamentBlocks[i] == null)
                 {

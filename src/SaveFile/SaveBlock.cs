@@ -328,7 +328,7 @@ namespace PWTEditor.SaveFile
 		/// <summary>
 		/// Loading still checks the magic and the checksum; only the size comparison is skipped.
 		/// </summary>
-		public NoSizeBlock(System.IO.Stream input, int blockSize) : base(input, blockSize)
+		public NoSizeBlock(Stream input, int blockSize) : base(input, blockSize)
 		{
 		}
 		
